@@ -51,11 +51,11 @@ namespace AxMelreRa {
         public event __MivolixFPControl_FPErrorEventHandler FPError {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.a = ((__MivolixFPControl_FPErrorEventHandler)(System.Delegate.Combine(this.a, value)));
+                this.fpErrorHandler = ((__MivolixFPControl_FPErrorEventHandler)(System.Delegate.Combine(this.fpErrorHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.a = ((__MivolixFPControl_FPErrorEventHandler)(System.Delegate.Remove(this.a, value)));
+                this.fpErrorHandler = ((__MivolixFPControl_FPErrorEventHandler)(System.Delegate.Remove(this.fpErrorHandler, value)));
             }
         }
         

@@ -718,8 +718,8 @@ namespace AxMelreRa {
         }
         
         internal void RaiseOnFPError(object sender, __MivolixFPControl_FPErrorEvent e) {
-            if ((this.a != null)) {
-                this.a(sender, e);
+            if ((this.fpErrorHandler != null)) {
+                this.fpErrorHandler(sender, e);
             }
         }
         #endregion

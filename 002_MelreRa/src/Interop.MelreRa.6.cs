@@ -170,7 +170,7 @@ namespace MelreRa
 
         [DispId(1610809499)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        short opReparto([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
+        short opReparto([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [Optional, DefaultParameterValue((short)1), In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
 
         [DispId(1610809500)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -182,35 +182,35 @@ namespace MelreRa
 
         [DispId(1610809502)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        short opRepartoQInt([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.I2)] short Qta, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
+        short opRepartoQInt([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.I2)] short Qta, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [Optional, DefaultParameterValue((short)1), In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
 
         [DispId(1610809503)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        short opRepartoQDec([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.R4)] float QtaDec, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
+        short opRepartoQDec([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.R4)] float QtaDec, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [Optional, DefaultParameterValue((short)1), In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
 
         [DispId(1610809504)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        short opRepartoStorno([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
+        short opRepartoStorno([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [Optional, DefaultParameterValue((short)1), In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
 
         [DispId(1610809505)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        short opRepartoStornoQDec([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.R4)] float QtaDec, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
+        short opRepartoStornoQDec([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.R4)] float QtaDec, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [Optional, DefaultParameterValue((short)1), In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
 
         [DispId(1610809506)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        short opRepartoStornoQInt([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.I2)] short Qta, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
+        short opRepartoStornoQInt([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.I2)] short Qta, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [Optional, DefaultParameterValue((short)1), In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
 
         [DispId(1610809507)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        short opRepartoReso([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
+        short opRepartoReso([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [Optional, DefaultParameterValue((short)1), In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
 
         [DispId(1610809508)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        short opRepartoResoQInt([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.I2)] short Qta, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
+        short opRepartoResoQInt([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.I2)] short Qta, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, MarshalAs(UnmanagedType.I2)] short Rep, [Optional, DefaultParameterValue((short)1), In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
 
         [DispId(1610809509)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        short opRepartoResoQDec([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.R4)] float QtaDec, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, Out, MarshalAs(UnmanagedType.I2)] ref short Rep, [In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
+        short opRepartoResoQDec([In, MarshalAs(UnmanagedType.I2)] short CodOpr, [In, MarshalAs(UnmanagedType.BStr)] string DescProd, [In, MarshalAs(UnmanagedType.R4)] float QtaDec, [In, MarshalAs(UnmanagedType.Currency)] decimal Prezzo, [In, Out, MarshalAs(UnmanagedType.I2)] ref short Rep, [Optional, DefaultParameterValue((short)1), In, MarshalAs(UnmanagedType.I2)] short TipoPrezzo, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string CodProd);
 
         [DispId(1610809510)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -23,7 +23,6 @@ namespace MelreRa {
     /// must stay identical to the interface method.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void __MivolixFPControl_FPErrorEventHandler([In, Out] ref short ErrorLevel, [In, Out] ref int ErrorCode);
     
     [Guid("84A42C6A-8731-4847-BADE-467A9A80F8C1")]

@@ -12,7 +12,7 @@ namespace MelreRa {
     /// interface is generated; callers reach the members through the implemented interfaces.
     /// </summary>
     [ComImport, Guid("0A454FD5-91A3-4AEF-9FEC-07EDE1DA4421"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FLicensed), ComSourceInterfaces("MelreRa.__MivolixFPControl\0\0")]
-    public class MivolixFPControlClass : _MivolixFPControl, MivolixFPControl, __MivolixFPControl_Event {
+    public partial class MivolixFPControlClass : _MivolixFPControl, MivolixFPControl, __MivolixFPControl_Event {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030076)]
         [return: MarshalAs(UnmanagedType.BStr)]

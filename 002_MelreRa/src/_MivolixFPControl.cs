@@ -7,7 +7,7 @@ namespace MelreRa
     [ComImport]
     [TypeLibType(4304)]
     [Guid("AFFCDC8E-6056-4D25-9CBD-3E647A399953")]
-    public interface _MivolixFPControl
+    public partial interface _MivolixFPControl
     {
         /// <summary>
         /// InternalCall with MethodCodeType.Runtime means there is no managed body; the runtime
@@ -35,10 +35,10 @@ namespace MelreRa
         short opBloccoTastiera([In] short CodOpr);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610809468)]
-        short opContante([In] short CodOpr, [In][MarshalAs(UnmanagedType.Currency)][Optional] decimal Importo);
+        short opContante([In] short CodOpr, [In][MarshalAs(UnmanagedType.Currency)] decimal Importo = 0.0000m);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610809469)]
-        short opContanteVal([In] short CodOpr, [In] short NValuta, [In][MarshalAs(UnmanagedType.Currency)][Optional] decimal ImportoValuta);
+        short opContanteVal([In] short CodOpr, [In] short NValuta, [In][MarshalAs(UnmanagedType.Currency)] decimal ImportoValuta = 0.0000m);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610809470)]
         short opCorr([In] short CodOpr);
@@ -288,7 +288,7 @@ namespace MelreRa
         short opAssegnoUsciteVal([In] short CodOpr, [In] short NValuta, [In][MarshalAs(UnmanagedType.Currency)] decimal ImportoValuta);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610809688)]
-        short opAssegnoVal([In] short CodOpr, [In] short NValuta, [In][MarshalAs(UnmanagedType.Currency)][Optional] decimal ImportoValuta);
+        short opAssegnoVal([In] short CodOpr, [In] short NValuta, [In][MarshalAs(UnmanagedType.Currency)] decimal ImportoValuta = 0.0000m);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610809689)]
         short opNonCalcola([In] short CodOpr, [In] int Numero);
