@@ -8,6 +8,7 @@ namespace MelreRa {
         /// FPError of the source interface __MivolixFPControl. The runtime serves add and remove
         /// through __MivolixFPControl_Event's event provider, which advises a sink on the control.
         /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern event __MivolixFPControl_FPErrorEventHandler FPError;
 
         // Properties of _MivolixFPControl
