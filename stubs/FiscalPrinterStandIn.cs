@@ -22,8 +22,7 @@ namespace MelreRa.StandIn {
 
         private readonly Dictionary<string, object> properties = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, KeyValuePair<ParameterInfo[], object[]>> programmed = new Dictionary<string, KeyValuePair<ParameterInfo[], object[]>>();
-        private readonly Dictionary<int, __MivolixFPControl> sinks = new Dictionary<int, __MivolixFPControl>();
-        private int nextCookie = 1;
+        private readonly List<__MivolixFPControl> sinks = new List<__MivolixFPControl>();
         private bool portOpen;
         private bool socketOpen;
 
@@ -40,13 +39,8 @@ namespace MelreRa.StandIn {
         }
 
         /// <summary>Takes an event sink, as the control's __MivolixFPControl connection point does.</summary>
-        public int Advise(__MivolixFPControl sink) {
-            this.sinks.Add(this.nextCookie, sink);
-            return this.nextCookie++;
-        }
-
-        public void Unadvise(int cookie) {
-            this.sinks.Remove(cookie);
+        public void Advise(__MivolixFPControl sink) {
+            this.sinks.Add(sink);
         }
 
         public override IMessage Invoke(IMessage msg) {
@@ -121,7 +115,7 @@ namespace MelreRa.StandIn {
         private object Fail(MethodInfo method, short level, enumEPS_OP_RETVALUE error) {
             short errorLevel = level;
             int errorCode = (int)error;
-            foreach (__MivolixFPControl sink in this.sinks.Values.ToList()) {
+            foreach (__MivolixFPControl sink in this.sinks) {
                 sink.FPError(ref errorLevel, ref errorCode);
             }
             this.Journal.Add("FPError(" + errorLevel + ", " + errorCode + ") " + method.Name);

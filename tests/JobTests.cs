@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Windows.Forms;
 using AxMelreRa;
 using MelreRa.StandIn;
@@ -9,9 +8,7 @@ namespace MelreRa.Tests {
     public class JobTests : PrinterTest {
         [Fact]
         public void Job01_AttachConnectsTheWrapperToItsControl() {
-            AxMivolixFPControl other = new AxMivolixFPControl();
-            ((ISupportInitialize)other).BeginInit();
-            ((ISupportInitialize)other).EndInit();
+            AxMivolixFPControl other = CreateAsAForm();
             Assert.Throws<AxHost.InvalidActiveXStateException>(() => other.opApriCassetto(1));
             FiscalPrinterStandIn otherPrinter = new FiscalPrinterStandIn();
             AxHostStandIn.Attach(other, otherPrinter);

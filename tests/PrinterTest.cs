@@ -9,16 +9,22 @@ namespace MelreRa.Tests {
     /// errors records each FPError a handler sees.
     /// </summary>
     public abstract class PrinterTest {
-        protected readonly AxMivolixFPControl fp = new AxMivolixFPControl();
+        protected readonly AxMivolixFPControl fp = CreateAsAForm();
         protected readonly FiscalPrinterStandIn printer = new FiscalPrinterStandIn();
         protected readonly List<string> errors = new List<string>();
 
         protected PrinterTest() {
-            ((ISupportInitialize)fp).BeginInit();
-            ((ISupportInitialize)fp).EndInit();
             AxHostStandIn.Attach(fp, printer);
             fp.FPError += (sender, e) => errors.Add(e.errorLevel + "/" + e.errorCode);
             fp.PortOpen();
+        }
+
+        /// <summary>Creates the wrapper as a form's InitializeComponent does, not yet attached.</summary>
+        protected static AxMivolixFPControl CreateAsAForm() {
+            AxMivolixFPControl control = new AxMivolixFPControl();
+            ((ISupportInitialize)control).BeginInit();
+            ((ISupportInitialize)control).EndInit();
+            return control;
         }
 
         protected List<string> Journal {

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 using AxMelreRa;
 using Xunit;
@@ -11,9 +10,7 @@ namespace MelreRa.Tests {
 
         [Fact]
         public void EveryMemberThrowsNamingItselfBeforeTheControlIsAttached() {
-            AxMivolixFPControl detached = new AxMivolixFPControl();
-            ((ISupportInitialize)detached).BeginInit();
-            ((ISupportInitialize)detached).EndInit();
+            AxMivolixFPControl detached = CreateAsAForm();
             AxHost.InvalidActiveXStateException e;
             e = Assert.Throws<AxHost.InvalidActiveXStateException>(() => detached.LastDescReparto);
             Assert.Contains("LastDescReparto", e.ToString());
