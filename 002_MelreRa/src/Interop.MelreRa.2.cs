@@ -9,7 +9,7 @@ namespace MelreRa
 /// MivolixFP Library Documentation
 /// </summary>
 [ComImport]
-[TypeLibType((short)0x10)]
+[TypeLibType(TypeLibTypeFlags.FHidden)]
 [Guid("060E402E-D4CB-4CB8-8F23-41922E97318A")]
 public interface MivolixFPControl___v10
 {
@@ -3952,7 +3952,7 @@ public interface MivolixFPControl___v10
   /// <returns> </returns>
   [MethodImpl(MethodImplOptions.InternalCall)]
   [DispId(1610810766)]
-  [TypeLibFunc((short)0x0040 /* FUNCFLAG_FREPLACEABLE */)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   short PrintRecAjustment([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description, [In, MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] short TypeMinus, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
 
   /// <summary>

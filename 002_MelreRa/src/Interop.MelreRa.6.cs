@@ -2001,11 +2001,11 @@ namespace MelreRa
         short PrintRecVoidItem([In, MarshalAs(UnmanagedType.I2)] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description, [In, MarshalAs(UnmanagedType.R4)] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In, MarshalAs(UnmanagedType.I2)] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
 
         /// <summary>
-        /// The value 64 is the Hidden flag of TypeLibFuncFlags. The member keeps its own dispatch
+        /// Hidden in the type library only. The member keeps its own dispatch
         /// id and vtable slot, and must stay here even though PrintRecAdjustment further down takes
         /// the same parameters under a different id.
         /// </summary>
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610810766)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         short PrintRecAjustment([In, MarshalAs(UnmanagedType.I2)] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description, [In, MarshalAs(UnmanagedType.Currency)] decimal Amount, [In, MarshalAs(UnmanagedType.I2)] short TypeMinus, [In, MarshalAs(UnmanagedType.I2)] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);

@@ -9,8 +9,8 @@ namespace MelreRa {
     /// </summary>
     [ComImport()]
     [Guid("C9F25547-180F-44A0-AAE0-1F9F267E4BDC")]
-    [TypeLibType(((short)(4240)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __MivolixFPControl {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

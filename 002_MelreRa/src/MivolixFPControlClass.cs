@@ -596,11 +596,11 @@ namespace MelreRa {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003058d)]
         public virtual extern short PrintRecVoidItem([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
         /// <summary>
-        /// TypeLibFunc(0x40) is FHidden, so type-library browsers hide this member. It has the same
+        /// FHidden makes type-library browsers hide this member. It has the same
         /// parameter list as PrintRecAdjustment but its own DispId, and each call reaches a
         /// different dispatch entry.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003058e), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003058e), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern short PrintRecAjustment([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description, [In, MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] short TypeMinus, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
         /// <summary>
         /// TypePayment and Index together select the payment, and Amount follows the CURRENCY rule.

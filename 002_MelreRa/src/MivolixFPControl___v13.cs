@@ -8,10 +8,10 @@ namespace MelreRa
 	/// Imported COM interface for the fiscal printer control. The runtime binds each member by its
 	/// position in the vtable, so declarations must stay in their current order. Inserting,
 	/// removing or reordering a member shifts every later slot and calls the wrong native function
-	/// without any error. TypeLibType(16) carries the type library's hidden flag.
+	/// without any error. FHidden carries the type library's hidden flag.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[Guid("F271EBDE-E862-4F64-818D-9AC4B60992F3")]
 	public interface MivolixFPControl___v13
 	{
@@ -2293,13 +2293,13 @@ namespace MelreRa
 		short PrintRecVoidItem([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
 
 		/// <summary>
-		/// TypeLibFunc(64) marks this member hidden in the type library. PrintRecAdjustment further
+		/// FHidden marks this member hidden in the type library. PrintRecAdjustment further
 		/// down has the same parameters but its own DispId and slot. Both must stay declared so the
 		/// vtable keeps its layout.
 		/// </summary>
 		[DispId(1610810766)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		short PrintRecAjustment([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description, [In] [MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] short TypeMinus, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
 
 		[DispId(1610810767)]

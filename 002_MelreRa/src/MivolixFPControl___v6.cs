@@ -6,12 +6,12 @@ namespace MelreRa
     /// <summary>
     /// COM-imported interface: each call goes through the object's vtable in the order members are
     /// declared here. Moving, adding or removing a member shifts every later slot and calls the
-    /// wrong native function. The DispIds only matter for late-bound IDispatch calls. The 0x10
+    /// wrong native function. The DispIds only matter for late-bound IDispatch calls. The FHidden
     /// type-library flag marks the interface as hidden in the type library.
     /// </summary>
     [Guid("275B97A9-411D-4A38-9644-E3F548EB59C0")]
     [ComImport]
-    [TypeLibType(0x10)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface MivolixFPControl___v6
     {
         /// <summary>
@@ -2129,11 +2129,11 @@ namespace MelreRa
         [MethodImpl(MethodImplOptions.InternalCall)]
         short PrintRecVoidItem([In] short OperatorCode, [In][MarshalAs(UnmanagedType.BStr)] string Description, [In] float Quantity, [In][MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
         /// <summary>
-        /// Hidden in the type library by flag 64. PrintRecAdjustment, further down, has the same
+        /// Hidden in the type library by FHidden. PrintRecAdjustment, further down, has the same
         /// signature under a different DispId.
         /// </summary>
         [DispId(0x6003058e)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         short PrintRecAjustment([In] short OperatorCode, [In][MarshalAs(UnmanagedType.BStr)] string Description, [In][MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] short TypeMinus, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
         [MethodImpl(MethodImplOptions.InternalCall)]

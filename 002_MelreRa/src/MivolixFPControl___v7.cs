@@ -9,7 +9,7 @@ namespace MelreRa {
     /// below. A changed or mistyped Guid makes the cast from the COM object fail with
     /// InvalidCastException, raised when QueryInterface is refused.
     /// </summary>
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("49A89040-880E-4EE6-8729-FC9F575FB068")]
     [ComImport()]
     public interface MivolixFPControl___v7 {
@@ -2291,11 +2291,11 @@ namespace MelreRa {
         short PrintRecVoidItem([In()] short OperatorCode, [In()] [MarshalAs(UnmanagedType.BStr)] string Description, [In()] float Quantity, [In()] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In()] short DepartmentCode, [In()] enumEPS_ALIGNLIGHT TextAlignment);
         
         /// <summary>
-        /// TypeLibFunc(64) is TypeLibFuncFlags.FHidden. It only hides the member in the type
+        /// FHidden only hides the member in the type
         /// library; this member still takes its vtable slot and stays callable.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610810766)]
         short PrintRecAjustment([In()] short OperatorCode, [In()] [MarshalAs(UnmanagedType.BStr)] string Description, [In()] [MarshalAs(UnmanagedType.Currency)] decimal Amount, [In()] short TypeMinus, [In()] short DepartmentCode, [In()] enumEPS_ALIGNLIGHT TextAlignment);
         

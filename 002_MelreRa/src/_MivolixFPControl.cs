@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace MelreRa
 {
     [ComImport]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("AFFCDC8E-6056-4D25-9CBD-3E647A399953")]
     public partial interface _MivolixFPControl
     {
@@ -679,7 +679,7 @@ namespace MelreRa
         [DispId(1610810765)]
         short PrintRecVoidItem([In] short OperatorCode, [In][MarshalAs(UnmanagedType.BStr)] string Description, [In] float Quantity, [In][MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610810766)]
         short PrintRecAjustment([In] short OperatorCode, [In][MarshalAs(UnmanagedType.BStr)] string Description, [In][MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] short TypeMinus, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
