@@ -512,17 +512,14 @@ namespace AxMelreRa {
                     rowFont,
                     rowText,
                     System.Reflection.Missing.Value};
-            object[] varResult = paramArray;
-            System.Type targetType = typeof(MelreRa._MivolixFPControl);
             // GetMethod by name alone throws AmbiguousMatchException if the interface ever exposes
             // more than one PrintRecText.
-            System.Reflection.MethodInfo methodInfo = targetType.GetMethod("PrintRecText");
+            System.Reflection.MethodInfo methodInfo = typeof(MelreRa._MivolixFPControl).GetMethod("PrintRecText");
             // Reflection wraps any exception thrown by the control in a TargetInvocationException,
             // so callers see a different exception type here than from the six-argument overload.
             // The unboxing cast needs the boxed return to be exactly a short, or it throws
             // InvalidCastException.
-            short result = ((short)(methodInfo.Invoke(this.ocx, varResult)));
-            return result;
+            return ((short)(methodInfo.Invoke(this.ocx, paramArray)));
         }
 
         /// <summary>

@@ -92,12 +92,11 @@ namespace AxMelreRa {
                     rep,
                     ((short)(1)),
                     System.Reflection.Missing.Value};
-            System.Type T = typeof(_MivolixFPControl);
-            System.Reflection.MethodInfo mInfo = T.GetMethod("opRepartoResoQDec");
+            System.Reflection.MethodInfo methodInfo = typeof(_MivolixFPControl).GetMethod("opRepartoResoQDec");
             // MethodInfo.Invoke writes by-reference results back into the same array slot, so
             // whatever the control assigns to rep ends up in paramsArray[4], not in the local
             // variable.
-            short returnValue = ((short)(mInfo.Invoke(this.ocx, paramsArray)));
+            short returnValue = ((short)(methodInfo.Invoke(this.ocx, paramsArray)));
             // rep is a ref parameter, so it must be copied back out of the array after the call.
             // Without this line, the caller would keep its original rep value even if the control
             // changed it. The cast assumes the control left a short in that slot.
@@ -131,10 +130,8 @@ namespace AxMelreRa {
                     rep,
                     ((short)(1)),
                     System.Reflection.Missing.Value};
-            System.Type T = typeof(_MivolixFPControl);
-            System.Reflection.MethodInfo mInfo = T.GetMethod("opRepartoResoQInt");
-            short returnValue = ((short)(mInfo.Invoke(this.ocx, paramsArray)));
-            return returnValue;
+            System.Reflection.MethodInfo methodInfo = typeof(_MivolixFPControl).GetMethod("opRepartoResoQInt");
+            return ((short)(methodInfo.Invoke(this.ocx, paramsArray)));
         }
         
         public virtual short opRepartoResoQInt(short codOpr, string descProd, short qta, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -158,10 +155,8 @@ namespace AxMelreRa {
                     rep,
                     ((short)(1)),
                     System.Reflection.Missing.Value};
-            System.Type T = typeof(_MivolixFPControl);
-            System.Reflection.MethodInfo mInfo = T.GetMethod("opRepartoReso");
-            short returnValue = ((short)(mInfo.Invoke(this.ocx, paramsArray)));
-            return returnValue;
+            System.Reflection.MethodInfo methodInfo = typeof(_MivolixFPControl).GetMethod("opRepartoReso");
+            return ((short)(methodInfo.Invoke(this.ocx, paramsArray)));
         }
         
         public virtual short opRepartoReso(short codOpr, string descProd, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -186,10 +181,8 @@ namespace AxMelreRa {
                     rep,
                     ((short)(1)),
                     System.Reflection.Missing.Value};
-            System.Type T = typeof(_MivolixFPControl);
-            System.Reflection.MethodInfo mInfo = T.GetMethod("opRepartoStornoQInt");
-            short returnValue = ((short)(mInfo.Invoke(this.ocx, paramsArray)));
-            return returnValue;
+            System.Reflection.MethodInfo methodInfo = typeof(_MivolixFPControl).GetMethod("opRepartoStornoQInt");
+            return ((short)(methodInfo.Invoke(this.ocx, paramsArray)));
         }
         
         public virtual short opRepartoStornoQInt(short codOpr, string descProd, short qta, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -213,10 +206,8 @@ namespace AxMelreRa {
                     rep,
                     ((short)(1)),
                     System.Reflection.Missing.Value};
-            System.Type T = typeof(_MivolixFPControl);
-            System.Reflection.MethodInfo mInfo = T.GetMethod("opRepartoStornoQDec");
-            short returnValue = ((short)(mInfo.Invoke(this.ocx, paramsArray)));
-            return returnValue;
+            System.Reflection.MethodInfo methodInfo = typeof(_MivolixFPControl).GetMethod("opRepartoStornoQDec");
+            return ((short)(methodInfo.Invoke(this.ocx, paramsArray)));
         }
         
         public virtual short opRepartoStornoQDec(short codOpr, string descProd, float qtaDec, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -239,10 +230,8 @@ namespace AxMelreRa {
                     rep,
                     ((short)(1)),
                     System.Reflection.Missing.Value};
-            System.Type T = typeof(_MivolixFPControl);
-            System.Reflection.MethodInfo mInfo = T.GetMethod("opRepartoStorno");
-            short returnValue = ((short)(mInfo.Invoke(this.ocx, paramsArray)));
-            return returnValue;
+            System.Reflection.MethodInfo methodInfo = typeof(_MivolixFPControl).GetMethod("opRepartoStorno");
+            return ((short)(methodInfo.Invoke(this.ocx, paramsArray)));
         }
         
         public virtual short opRepartoStorno(short codOpr, string descProd, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -266,10 +255,8 @@ namespace AxMelreRa {
                     rep,
                     ((short)(1)),
                     System.Reflection.Missing.Value};
-            System.Type T = typeof(_MivolixFPControl);
-            System.Reflection.MethodInfo mInfo = T.GetMethod("opRepartoQDec");
-            short returnValue = ((short)(mInfo.Invoke(this.ocx, paramsArray)));
-            return returnValue;
+            System.Reflection.MethodInfo methodInfo = typeof(_MivolixFPControl).GetMethod("opRepartoQDec");
+            return ((short)(methodInfo.Invoke(this.ocx, paramsArray)));
         }
         
         public virtual short opRepartoQDec(short codOpr, string descProd, float qtaDec, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -292,10 +279,8 @@ namespace AxMelreRa {
                     rep,
                     ((short)(1)),
                     System.Reflection.Missing.Value};
-            System.Type T = typeof(_MivolixFPControl);
-            System.Reflection.MethodInfo mInfo = T.GetMethod("opRepartoQInt");
-            short returnValue = ((short)(mInfo.Invoke(this.ocx, paramsArray)));
-            return returnValue;
+            System.Reflection.MethodInfo methodInfo = typeof(_MivolixFPControl).GetMethod("opRepartoQInt");
+            return ((short)(methodInfo.Invoke(this.ocx, paramsArray)));
         }
         
         public virtual short opRepartoQInt(short codOpr, string descProd, short qta, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -332,13 +317,11 @@ namespace AxMelreRa {
                     rep,
                     ((short)(1)),
                     System.Reflection.Missing.Value};
-            System.Type T = typeof(_MivolixFPControl);
-            System.Reflection.MethodInfo mInfo = T.GetMethod("opReparto");
+            System.Reflection.MethodInfo methodInfo = typeof(_MivolixFPControl).GetMethod("opReparto");
             // GetMethod looks the method up by name on _MivolixFPControl. If the interface ever
             // exposed two methods with this name, GetMethod would throw an
             // AmbiguousMatchException.
-            short returnValue = ((short)(mInfo.Invoke(this.ocx, paramsArray)));
-            return returnValue;
+            return ((short)(methodInfo.Invoke(this.ocx, paramsArray)));
         }
         
         public virtual short opReparto(short codOpr, string descProd, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -523,7 +506,7 @@ namespace AxMelreRa {
                 throw new AxHost.InvalidActiveXStateException("opMsgVisoreCortesia", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The two-argument form always targets numVisore 0 with cursore 0.
-            return ocx.opMsgVisoreCortesia(codOpr, descr, ((short)(0)), ((short)(0)));
+            return ocx.opMsgVisoreCortesia(codOpr, descr, 0, 0);
         }
         
         public virtual short opMsgVisoreCortesia(short codOpr, string descr, short numVisore, short cursore) {
@@ -589,10 +572,8 @@ namespace AxMelreRa {
                     codOpr,
                     nValuta,
                     System.Reflection.Missing.Value};
-            System.Type T = typeof(_MivolixFPControl);
-            System.Reflection.MethodInfo mInfo = T.GetMethod("opContanteVal");
-            short returnValue = ((short)(mInfo.Invoke(this.ocx, paramsArray)));
-            return returnValue;
+            System.Reflection.MethodInfo methodInfo = typeof(_MivolixFPControl).GetMethod("opContanteVal");
+            return ((short)(methodInfo.Invoke(this.ocx, paramsArray)));
         }
         
         public virtual short opContanteVal(short codOpr, short nValuta, decimal importoValuta) {
@@ -611,10 +592,8 @@ namespace AxMelreRa {
             object[] paramsArray = new object[] {
                     codOpr,
                     System.Reflection.Missing.Value};
-            System.Type T = typeof(_MivolixFPControl);
-            System.Reflection.MethodInfo mInfo = T.GetMethod("opContante");
-            short returnValue = ((short)(mInfo.Invoke(this.ocx, paramsArray)));
-            return returnValue;
+            System.Reflection.MethodInfo methodInfo = typeof(_MivolixFPControl).GetMethod("opContante");
+            return ((short)(methodInfo.Invoke(this.ocx, paramsArray)));
         }
         
         public virtual short opContante(short codOpr, decimal importo) {

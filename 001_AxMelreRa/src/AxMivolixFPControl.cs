@@ -379,18 +379,16 @@ namespace AxMelreRa
             // The method is looked up on the _MivolixFPControl interface type rather than on
             // this.ocx's runtime type, so reflection binds to the declared signature that accepts
             // the optional sixth argument.
-            System.Type t = typeof(MelreRa._MivolixFPControl);
             // GetMethod by name alone throws AmbiguousMatchException if the interface ever exposes
             // more than one opAddRowDesc, and returns null if none is found, in which case the
             // following Invoke throws NullReferenceException. Any change to this lookup has to
             // preserve a single match.
-            System.Reflection.MethodInfo m = t.GetMethod("opAddRowDesc");
+            System.Reflection.MethodInfo methodInfo = typeof(MelreRa._MivolixFPControl).GetMethod("opAddRowDesc");
             // Invoke wraps any exception raised by the control in TargetInvocationException,
             // unlike the direct calls in the other methods, so callers that catch COM errors from
             // this overload must unwrap InnerException. The cast to short assumes the control
             // returns a short; any other boxed type makes this cast throw InvalidCastException.
-            short returnValue = ((short)(m.Invoke(this.ocx, paramsArray)));
-            return returnValue;
+            return ((short)(methodInfo.Invoke(this.ocx, paramsArray)));
         }
         
         /// <summary>
