@@ -1,675 +1,932 @@
-namespace AxMelreRa
-{
-    using MelreRa;
-    using System;
-    using System.Windows.Forms;
+#pragma warning disable 1591
 
-    public partial class AxMivolixFPControl : System.Windows.Forms.AxHost
-    {
-        
-      /// <summary>
-      /// Every wrapper in this class follows the same rule. It throws InvalidActiveXStateException
-      /// while the underlying control is not created, instead of letting a NullReferenceException
-      /// escape. The short it returns is the control's own status code, passed back unchanged and
-      /// never checked here, so the caller must interpret it.
-      /// </summary>
-      public virtual short GetInvoiceTrailerLine(short trailerLineNumber) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetInvoiceTrailerLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.GetInvoiceTrailerLine(trailerLineNumber);
-        }
-        
-        public virtual short SetInvoiceTrailerLine(short trailerLineNumber, string trailerLineDescription) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInvoiceTrailerLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.SetInvoiceTrailerLine(trailerLineNumber, trailerLineDescription);
-        }
-        
+namespace AxMelreRa {
+    
+    
+    /// <summary>
+    /// AxHost class for MivolixFPControl
+    /// </summary>
+    [System.ComponentModel.DefaultEventAttribute("FPError")]
+    [System.ComponentModel.DesignTimeVisibleAttribute(true)]
+    [System.Windows.Forms.AxHost.ClsidAttribute("{0a454fd5-91a3-4aef-9fec-07ede1da4421}")]
+    public partial class AxMivolixFPControl : System.Windows.Forms.AxHost {
         /// <summary>
-        /// Seventeen positional arguments are forwarded in the same order, and several neighbours
-        /// share a type: the six amount/VAT decimal pairs and the two shorts. Swapping two of them
-        /// still compiles but sends wrong figures to the printer, so keep call sites in this exact
-        /// order.
+        /// Holds the control's COM interface; it stays null until the ActiveX control is created,
+        /// so every property below checks it first and throws InvalidActiveXStateException rather
+        /// than a NullReferenceException.
         /// </summary>
-        public virtual short FiscalDocumentRecord(short operatorCode, short invoiceType, decimal amount1, decimal vatAmount1, decimal grosAmount2, decimal vatAmount2, decimal grosAmount3, decimal vatAmount3, decimal grosAmount4, decimal vatAmount4, decimal grosAmount5, decimal vatAmount5, decimal grosAmount6, decimal vatAmount6, decimal adjustmentAmount, short adjustmentType, string spare) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FiscalDocumentRecord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.FiscalDocumentRecord(operatorCode, invoiceType, amount1, vatAmount1, grosAmount2, vatAmount2, grosAmount3, vatAmount3, grosAmount4, vatAmount4, grosAmount5, vatAmount5, grosAmount6, vatAmount6, adjustmentAmount, adjustmentType, spare);
-        }
-        
+        private MelreRa._MivolixFPControl ocx;
         /// <summary>
-        /// operationAmount and vatAmount are both decimal and sit apart from vatIndex. Argument
-        /// order at call sites is the only safeguard against mixing them up.
+        /// Declared for forwarding the control's events to .NET handlers, but this part of the
+        /// class never assigns it, so any event wiring has to set it before use.
         /// </summary>
-        public virtual short SetInvoiceManagement(short operatorCode, short invoiceType, short operationType, decimal operationAmount, short vatIndex, decimal vatAmount, string spare1, string spare2) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInvoiceManagement", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.SetInvoiceManagement(operatorCode, invoiceType, operationType, operationAmount, vatIndex, vatAmount, spare1, spare2);
-        }
-        
-        public virtual short SetFiscalDocParameters(short fiscalDocumentNumber, short totalNumberOfLines, short totalNumberOfHeaderLines, bool printHeader, bool defaultPrintInvoiceOrFiscalDoc) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFiscalDocParameters", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.SetFiscalDocParameters(fiscalDocumentNumber, totalNumberOfLines, totalNumberOfHeaderLines, printHeader, defaultPrintInvoiceOrFiscalDoc);
-        }
-        
-        public virtual short SetInvoiceParameters(short invoiceNumber, short totalNumberOfLines, short totalNumberOfHeaderLines, bool printHeader, string taxExemptionDescription) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInvoiceParameters", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.SetInvoiceParameters(invoiceNumber, totalNumberOfLines, totalNumberOfHeaderLines, printHeader, taxExemptionDescription);
-        }
-        
-        public virtual short opEndFiscalDocument(short operatorCode, bool confirmed, string spare) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opEndFiscalDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opEndFiscalDocument(operatorCode, confirmed, spare);
-        }
-        
-        public virtual short opPrintTotalAmountFiscalDocument(short operatorCode, string spare) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opPrintTotalAmountFiscalDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opPrintTotalAmountFiscalDocument(operatorCode, spare);
-        }
-        
-        public virtual short opBeginFiscalDocument(short operatorCode, decimal totalAmount, short invoiceType, string spare) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opBeginFiscalDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opBeginFiscalDocument(operatorCode, totalAmount, invoiceType, spare);
-        }
-        
-        public virtual short opChiudiScontrinoFiscale(short codOpr) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opChiudiScontrinoFiscale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opChiudiScontrinoFiscale(codOpr);
-        }
-        
+        private AxMivolixFPControlEventMulticaster eventMulticaster;
         /// <summary>
-        /// initAddress is a string and bytesToRead a short, both forwarded unchecked. bytesToRead
-        /// cannot exceed 32767 because of its type, and a negative value reaches the control as it
-        /// is.
+        /// Connection point cookie for the event sink; when it is set it must be disconnected
+        /// before the control is torn down, or the COM object keeps a reference to the sink.
         /// </summary>
-        public virtual short opMemoryDump(MelreRa.enum_EPS_MEMORY_DUMP memoryType, string initAddress, short bytesToRead) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opMemoryDump", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opMemoryDump(memoryType, initAddress, bytesToRead);
-        }
-        
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
         /// <summary>
-        /// The two dates are passed as separate day, month and four-digit year shorts for the start
-        /// and end of the range. firstRead is forwarded as given, so the caller decides whether
-        /// this call starts a fresh read or continues the previous one.
+        /// Backing delegate for the FPError event, which the DefaultEvent attribute names as the
+        /// designer's default event; it is only raised once the event sink is connected.
         /// </summary>
-        public virtual short opReadDGFEDate2(short codOpr, MelreRa.enumTipologiaScontrinoDGFE tipologiaScontrino, short dD1, short mM1, short yYYY1, short dD2, short mM2, short yYYY2, bool firstRead) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadDGFEDate2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadDGFEDate2(codOpr, tipologiaScontrino, dD1, mM1, yYYY1, dD2, mM2, yYYY2, firstRead);
-        }
-        
+        private __MivolixFPControl_FPErrorEventHandler fpErrorHandler;
+
         /// <summary>
-        /// Takes the same date-range layout as opReadDGFEDate2 but has no firstRead flag. Keep the
-        /// six date shorts in start-then-end order.
+        /// Initializes a new instance of the <see cref="AxMivolixFPControl"/> wrapper class.
         /// </summary>
-        public virtual short opZDGFEDate2(short codOpr, MelreRa.enumTipologiaScontrinoDGFE tipologiaScontrino, short dD1, short mM1, short yYYY1, short dD2, short mM2, short yYYY2) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opZDGFEDate2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opZDGFEDate2(codOpr, tipologiaScontrino, dD1, mM1, yYYY1, dD2, mM2, yYYY2);
+        public AxMivolixFPControl() : 
+                base("0a454fd5-91a3-4aef-9fec-07ede1da4421") {
         }
-        
-        public virtual short opReadDatePeriodicalCheck() {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadDatePeriodicalCheck", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadDatePeriodicalCheck();
-        }
-        
+
         /// <summary>
-        /// The day, month and year shorts are forwarded without any calendar check, so an
-        /// impossible date is left for the control to reject.
+        /// Set Property
         /// </summary>
-        public virtual short opProgDatePeriodicalCheck(short giorno, short mese, short anno) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opProgDatePeriodicalCheck", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027139)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual string Settings {
+            // The DispId values on these properties must match the control's type library, since
+            // calls may be dispatched by id; changing one breaks the mapping to the COM member.
+            get {
+                // Reading before the handle exists, or after the control is disposed, lands here;
+                // forms should read Settings only after InitializeComponent has created the
+                // control.
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Settings", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Settings;
             }
-            return this.ocx.opProgDatePeriodicalCheck(giorno, mese, anno);
-        }
-        
-        public virtual short opReadContanteConDescrizionePredefinito(short nContante) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadContanteConDescrizionePredefinito", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            // Settings is marked Hidden for designer serialization, so it is never written into
+            // InitializeComponent and has to be assigned in code at runtime.
+            set {
+                // The setter makes the same state check, so configuration applied from a
+                // constructor before the control is created throws instead of being silently lost.
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Settings", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                // The value passes straight to the control with no validation here; any checking
+                // of the string happens inside the ActiveX control.
+                this.ocx.Settings = value;
             }
-            return this.ocx.opReadContanteConDescrizionePredefinito(nContante);
         }
-        
+
         /// <summary>
-        /// importo is a decimal forwarded to the control without scaling or rounding. Any precision
-        /// limit the printer has is applied on the control's side.
+        /// Set Property
         /// </summary>
-        public virtual short opProgContanteConDescPredefinito(short nContante, decimal importo) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opProgContanteConDescPredefinito", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027138)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short COMPort {
+            // The port is passed as a short straight to the control; this wrapper neither checks
+            // the range nor opens the port itself.
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("COMPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.COMPort;
             }
-            return this.ocx.opProgContanteConDescPredefinito(nContante, importo);
-        }
-        
-        public virtual short opTestPrinter(short codOpr) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opTestPrinter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            set {
+                // Setting the port before the control exists throws, so the port has to be
+                // assigned after the host form has created the ActiveX control.
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("COMPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                // The new port number goes directly to the control; whether it takes effect at
+                // once or only on the next operation depends on the control.
+                this.ocx.COMPort = value;
             }
-            return this.ocx.opTestPrinter(codOpr);
         }
-        
-        public virtual short opReadGranTotaleNdc() {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadGranTotaleNdc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadGranTotaleNdc();
-        }
-        
-        public virtual short opResetPrinter(short codOpr) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opResetPrinter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opResetPrinter(codOpr);
-        }
-        
-        public virtual short opProgMatricolaFiscale(short codOpr, string matricolaFiscale) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opProgMatricolaFiscale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opProgMatricolaFiscale(codOpr, matricolaFiscale);
-        }
-        
-        public virtual short opReadTotaleFinanziarioNoteDiCredito(MelreRa.enumEPS_PERIODO periodo) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadTotaleFinanziarioNoteDiCredito", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadTotaleFinanziarioNoteDiCredito(periodo);
-        }
-        
+
         /// <summary>
-        /// handleSocket is passed by ref, so the control may overwrite the caller's variable as
-        /// well as return the open flag. Callers should read it back after the call rather than
-        /// assume it keeps its input value.
+        /// Set Property
         /// </summary>
-        public virtual bool SocketIsOpen(ref int handleSocket) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SocketIsOpen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027137)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual MelreRa.enumEPS_EUROSETTINGS EuroSettings {
+            // EuroSettings uses the control's own enumeration type, so callers must reference the
+            // MelreRa interop assembly to read or set it.
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EuroSettings", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.EuroSettings;
             }
-            return this.ocx.SocketIsOpen(ref handleSocket);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EuroSettings", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                // The enum value is handed over unchanged; a value cast from an integer outside
+                // the defined members is still passed to the control.
+                this.ocx.EuroSettings = value;
+            }
         }
-        
+
         /// <summary>
-        /// The int result comes straight from the control. Closing is not guarded against an
-        /// unopened socket here, so whether a repeated close is harmless depends on the control.
+        /// Get Property
         /// </summary>
-        public virtual int SocketClose() {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SocketClose", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027136)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastEERR {
+            // This and the Last* properties that follow are read-only and report values from the
+            // last operation the control ran; they carry no state of their own in this wrapper.
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastEERR", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                // Read directly from the COM object on every access, so two reads can differ if
+                // another operation has run in between.
+                return this.ocx.LastEERR;
             }
-            return this.ocx.SocketClose();
         }
-        
+
         /// <summary>
-        /// Returns the control's int result without mapping it to an exception. A failed open must
-        /// be detected by the caller from this value.
+        /// Get Property
         /// </summary>
-        public virtual int SocketOpen() {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SocketOpen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027135)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastOP {
+            // The operation indicators below are read separately; to inspect one result
+            // consistently, read them together before starting the next operation.
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastOP", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastOP;
             }
-            return this.ocx.SocketOpen();
         }
-        
-        public virtual short opReadTotItemAmountPLU(short codPLU) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadTotItemAmountPLU", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadTotItemAmountPLU(codPLU);
-        }
-        
-        public virtual short opReadSalesPromotionTableAmount(MelreRa.enumEPS_PROMO_TYPE typePromotion, short numPromotion) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadSalesPromotionTableAmount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadSalesPromotionTableAmount(typePromotion, numPromotion);
-        }
-        
-        public virtual short opResetSalesPromotionTableAmount(MelreRa.enumEPS_PROMO_TYPE typePromotion, short numPromotion) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opResetSalesPromotionTableAmount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opResetSalesPromotionTableAmount(typePromotion, numPromotion);
-        }
-        
-        public virtual short opReadSalesPromotionTable(short numPromotion) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadSalesPromotionTable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadSalesPromotionTable(numPromotion);
-        }
-        
-        public virtual short opResetTotItemAmountPLU(short codPLU) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opResetTotItemAmountPLU", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opResetTotItemAmountPLU(codPLU);
-        }
-        
-        public virtual short opReadPS2Key(short pS2Key) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadPS2Key", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadPS2Key(pS2Key);
-        }
-        
-        public virtual short opReadDirectPLUKey(short nKey) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadDirectPLUKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadDirectPLUKey(nKey);
-        }
-        
-        public virtual short opReadPLUTable(short codPLU) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadPLUTable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadPLUTable(codPLU);
-        }
-        
+
         /// <summary>
-        /// dummyBytes is forwarded verbatim alongside the promotion fields. price and nRep are not
-        /// range-checked here.
+        /// Get Property
         /// </summary>
-        public virtual short opProgSalesPromotionTable(short numPromotion, MelreRa.enumEPS_PROMO_TYPE typePromotion, short codTastiera, string barCode, string descrPromo, decimal price, short nRep, short codPLU, string dummyBytes) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opProgSalesPromotionTable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027134)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastOPCode {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastOPCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastOPCode;
             }
-            return this.ocx.opProgSalesPromotionTable(numPromotion, typePromotion, codTastiera, barCode, descrPromo, price, nRep, codPLU, dummyBytes);
         }
-        
-        public virtual short opProgPS2Key(short pS2Key, short pS2Function) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opProgPS2Key", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opProgPS2Key(pS2Key, pS2Function);
-        }
-        
-        public virtual short opProgDirectPLUKey(short nKey, short codPLU) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opProgDirectPLUKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opProgDirectPLUKey(nKey, codPLU);
-        }
-        
+
         /// <summary>
-        /// The three prices are independent decimals forwarded in order. Passing them in the wrong
-        /// order still compiles and silently reprograms the wrong price level.
+        /// Get Property
         /// </summary>
-        public virtual short opProgPLUTable(short codPLU, string descPLU, decimal price1, decimal price2, decimal price3, short nRep, string barCode) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opProgPLUTable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027133)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual string LastCodProd {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastCodProd", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastCodProd;
             }
-            return this.ocx.opProgPLUTable(codPLU, descPLU, price1, price2, price3, nRep, barCode);
         }
-        
-        public virtual short opStampaVisSubtotale(short codOpr, MelreRa.enumTipoStampaVisSubTotale tipoRichiesta, string spareWord) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opStampaVisSubtotale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opStampaVisSubtotale(codOpr, tipoRichiesta, spareWord);
-        }
-        
-        public virtual short opApriScontrinoFiscale(short codOpr) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opApriScontrinoFiscale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opApriScontrinoFiscale(codOpr);
-        }
-        
+
         /// <summary>
-        /// outputSt goes to the control unmodified, with no escaping or length check in this
-        /// wrapper.
+        /// Get Property
         /// </summary>
-        public virtual short OutputStr(string outputSt) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OutputStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027132)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual float LastQta {
+            // Quantity comes back as a float, so fractional quantities may not be exact; for
+            // instance 0.1 is stored as roughly 0.1000000015.
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastQta", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastQta;
             }
-            return this.ocx.OutputStr(outputSt);
         }
-        
-        public virtual short opReadRigaInt(short nRigaInt) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadRigaInt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadRigaInt(nRigaInt);
-        }
-        
+
         /// <summary>
-        /// In this overload the sixth argument stays unset (see below).
+        /// Get Property
         /// </summary>
-        public virtual short opAddRowDesc(short codOpr, short tipoRiga, short numRiga, short printFont, string rowDesc) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opAddRowDesc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027131)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastTipoPre {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastTipoPre", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastTipoPre;
             }
-            // The five-argument overload reaches the control's six-parameter opAddRowDesc through
-            // reflection, passing System.Reflection.Missing.Value in the last slot so the control
-            // treats the sixth argument as omitted rather than as a supplied string. The array
-            // order must match the control's parameter order exactly, and Missing.Value must stay
-            // last.
-            object[] paramsArray = new object[] {
-                    codOpr,
-                    tipoRiga,
-                    numRiga,
-                    printFont,
-                    rowDesc,
-                    System.Reflection.Missing.Value};
-            // The method is looked up on the _MivolixFPControl interface type rather than on
-            // this.ocx's runtime type, so reflection binds to the declared signature that accepts
-            // the optional sixth argument.
-            // GetMethod by name alone throws AmbiguousMatchException if the interface ever exposes
-            // more than one opAddRowDesc, and returns null if none is found, in which case the
-            // following Invoke throws NullReferenceException. Any change to this lookup has to
-            // preserve a single match.
-            System.Reflection.MethodInfo methodInfo = typeof(MelreRa._MivolixFPControl).GetMethod("opAddRowDesc");
-            // Invoke wraps any exception raised by the control in TargetInvocationException,
-            // unlike the direct calls in the other methods, so callers that catch COM errors from
-            // this overload must unwrap InnerException. The cast to short assumes the control
-            // returns a short; any other boxed type makes this cast throw InvalidCastException.
-            return ((short)(methodInfo.Invoke(this.ocx, paramsArray)));
         }
-        
+
         /// <summary>
-        /// This overload passes extra straight through. Prefer it when a value for the sixth
-        /// argument is at hand, because it avoids the reflection cost and the wrapped exceptions of
-        /// the five-argument form.
+        /// Get Property
         /// </summary>
-        public virtual short opAddRowDesc(short codOpr, short tipoRiga, short numRiga, short printFont, string rowDesc, string extra) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opAddRowDesc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027130)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastPre {
+            // Price, amount and total values are exposed as decimal, so money values avoid the
+            // binary rounding that the float quantity and percentage properties have.
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastPre", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastPre;
             }
-            return this.ocx.opAddRowDesc(codOpr, tipoRiga, numRiga, printFont, rowDesc, extra);
         }
-        
+
         /// <summary>
-        /// Every ticket-mode call takes the same randomNumber and keyword pair. The wrapper adds no
-        /// pairing logic, so the caller must supply matching values to each step.
+        /// Get Property
         /// </summary>
-        public virtual short opTDeactiveTicketMode(short randomNumber, short keyword) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opTDeactiveTicketMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027129)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastImp {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastImp", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastImp;
             }
-            return this.ocx.opTDeactiveTicketMode(randomNumber, keyword);
         }
-        
-        public virtual short opTCancelTicket(short randomNumber, short keyword) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opTCancelTicket", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opTCancelTicket(randomNumber, keyword);
-        }
-        
-        public virtual short opTCloseTicket(short randomNumber, short keyword) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opTCloseTicket", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opTCloseTicket(randomNumber, keyword);
-        }
-        
+
         /// <summary>
-        /// typePrint and fontRow are forwarded as raw shorts without enum checking, so an invalid
-        /// code is detected only by the control's return value.
+        /// Get Property
         /// </summary>
-        public virtual short opTPrintTicket(short randomNumber, short keyword, short typePrint, short fontRow, string rowToPrint) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opTPrintTicket", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027128)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastImportoValuta {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastImportoValuta", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastImportoValuta;
             }
-            return this.ocx.opTPrintTicket(randomNumber, keyword, typePrint, fontRow, rowToPrint);
         }
-        
-        public virtual short opTOpenTicket(short randomNumber, short keyword) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opTOpenTicket", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opTOpenTicket(randomNumber, keyword);
-        }
-        
-        public virtual short opTActiveTicketMode(short randomNumber, short keyword) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opTActiveTicketMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opTActiveTicketMode(randomNumber, keyword);
-        }
-        
-        public virtual short opDGFEFormat(short codOpr) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opDGFEFormat", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opDGFEFormat(codOpr);
-        }
-        
-        public virtual short opReadDGFEState(short codOpr) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadDGFEState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadDGFEState(codOpr);
-        }
-        
+
         /// <summary>
-        /// Ten positional arguments are forwarded, and six of them are shorts. Order at call sites
-        /// matters because a transposed width and lenght still compile. The misspelt parameter name
-        /// is kept as the control declares it.
+        /// Get Property
         /// </summary>
-        public virtual short opPrintBarcodeExtended(short codOpr, short position, short width, short lenght, short hRI, short hRIF, string extra1, string extra2, short typeBarcode, string barCode) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opPrintBarcodeExtended", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027127)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastRep {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastRep", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastRep;
             }
-            return this.ocx.opPrintBarcodeExtended(codOpr, position, width, lenght, hRI, hRIF, extra1, extra2, typeBarcode, barCode);
         }
-        
+
         /// <summary>
-        /// qtaDec is a float while prezzo is decimal, so quantities pass through binary floating
-        /// point. A value such as 0.1 is therefore not exact by the time it reaches the control.
+        /// Get Property
         /// </summary>
-        public virtual short opRepartoResoLight(short codOpr, string descProd, float qtaDec, decimal prezzo, short rep, short sxDx) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opRepartoResoLight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027126)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastSubT {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastSubT", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastSubT;
             }
-            return this.ocx.opRepartoResoLight(codOpr, descProd, qtaDec, prezzo, rep, sxDx);
         }
-        
+
         /// <summary>
-        /// qtaDec is a float here too, with the same rounding caveat as opRepartoResoLight.
+        /// Get Property
         /// </summary>
-        public virtual short opRepartoStornoLight(short codOpr, string descProd, float qtaDec, decimal prezzo, short rep, short sxDx) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opRepartoStornoLight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027125)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual float LastPerc {
+            // Percentages are float, so a value such as 22.0 round-trips exactly, but values like
+            // 10.1 do not; compare with a tolerance rather than for equality.
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastPerc", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastPerc;
             }
-            return this.ocx.opRepartoStornoLight(codOpr, descProd, qtaDec, prezzo, rep, sxDx);
         }
-        
-        public virtual short opValMinusLight(short codOpr, string desc, decimal importo, short typeMinus, short rep, short sxDx) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opValMinusLight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opValMinusLight(codOpr, desc, importo, typeMinus, rep, sxDx);
-        }
-        
-        public virtual short opReadGranTotale() {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadGranTotale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadGranTotale();
-        }
-        
-        public virtual short opHeaderAggiuntivo(short codOpr, string descHeader) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opHeaderAggiuntivo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opHeaderAggiuntivo(codOpr, descHeader);
-        }
-        
+
         /// <summary>
-        /// typePayment is typed by an enum but index and sxDx are raw shorts, and none of them is
-        /// range-checked here.
+        /// Get Property
         /// </summary>
-        public virtual short opPaymentLight(short codOpr, string descPayment, decimal importo, MelreRa.enumPAYMENT_TYPE typePayment, short index, short sxDx) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opPaymentLight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027124)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastTotFisc {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastTotFisc", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastTotFisc;
             }
-            return this.ocx.opPaymentLight(codOpr, descPayment, importo, typePayment, index, sxDx);
         }
-        
+
         /// <summary>
-        /// lenCommands is an int even though most counts in this class are short, and notUsed is
-        /// still forwarded to the control unchanged.
+        /// Get Property
         /// </summary>
-        public virtual short opActivateESCPOSCommand(short codOpr, int lenCommands, bool notUsed, string extra) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opActivateESCPOSCommand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027123)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastTotNFisc {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastTotNFisc", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastTotNFisc;
             }
-            return this.ocx.opActivateESCPOSCommand(codOpr, lenCommands, notUsed, extra);
         }
-        
+
         /// <summary>
-        /// Takes the date range as six shorts, start first, with firstRead forwarded unchanged. It
-        /// differs from opReadDGFEDate2 only in having no enumTipologiaScontrinoDGFE filter.
+        /// Get Property
         /// </summary>
-        public virtual short opReadDGFEDate(short codOpr, short dD1, short mM1, short yYYY1, short dD2, short mM2, short yYYY2, bool firstRead) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadDGFEDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027122)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastGG {
+            // Day, month, year, hour and minute come back as separate shorts; when they are
+            // combined into a DateTime, invalid combinations throw at that point, not here.
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastGG", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastGG;
             }
-            return this.ocx.opReadDGFEDate(codOpr, dD1, mM1, yYYY1, dD2, mM2, yYYY2, firstRead);
         }
-        
+
         /// <summary>
-        /// Takes a single date plus the n1 and n2 bounds. firstRead is passed through, so
-        /// successive calls with false continue the read the control has under way.
+        /// Get Property
         /// </summary>
-        public virtual short opReadDGFENumPro(short codOpr, short dd, short mM, short yYYY, short n1, short n2, bool firstRead) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadDGFENumPro", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027121)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastMM {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastMM", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastMM;
             }
-            return this.ocx.opReadDGFENumPro(codOpr, dd, mM, yYYY, n1, n2, firstRead);
         }
-        
+
         /// <summary>
-        /// Takes the same six-short date range as opReadDGFEDate. No validation of day, month or
-        /// year happens here, so out-of-range values reach the control as they are.
+        /// Get Property
         /// </summary>
-        public virtual short opZDGFEDate(short codOpr, short dD1, short mM1, short yYYY1, short dD2, short mM2, short yYYY2) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opZDGFEDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027120)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastNettoPrecedente {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastNettoPrecedente", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastNettoPrecedente;
             }
-            return this.ocx.opZDGFEDate(codOpr, dD1, mM1, yYYY1, dD2, mM2, yYYY2);
         }
-        
+
         /// <summary>
-        /// Takes a single date with n1 and n2 and forwards them unvalidated, like the other DGFE
-        /// calls.
+        /// Get Property
         /// </summary>
-        public virtual short opZDGFENumPro(short codOpr, short dd, short mM, short yYYY, short n1, short n2) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opZDGFENumPro", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027119)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastAA {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastAA", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastAA;
             }
-            return this.ocx.opZDGFENumPro(codOpr, dd, mM, yYYY, n1, n2);
         }
-        
+
         /// <summary>
-        /// fullFilePath is handed to the control as it is. The wrapper neither resolves relative
-        /// paths nor checks that the file exists.
+        /// Get Property
         /// </summary>
-        public virtual short opProgLogoGrafico(string fullFilePath) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opProgLogoGrafico", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027118)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastHH {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastHH", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastHH;
             }
-            return this.ocx.opProgLogoGrafico(fullFilePath);
         }
-        
-        public virtual short opReadStato(short codOpr) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadStato", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.opReadStato(codOpr);
-        }
-        
+
         /// <summary>
-        /// qta is a float, so fractional quantities are carried in binary floating point. Note that
-        /// the argument order differs from the other Light calls: here qta comes before descProd.
+        /// Get Property
         /// </summary>
-        public virtual short opRepartoLight(short codOpr, float qta, string descProd, decimal prezzo, short rep, MelreRa.enumEPS_ALIGNLIGHT allineamento) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opRepartoLight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027117)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastMin {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastMin", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastMin;
             }
-            return this.ocx.opRepartoLight(codOpr, qta, descProd, prezzo, rep, allineamento);
         }
-        
-        public virtual short opSubTotValPlus(short codOpr, decimal valSubTotPlus) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opSubTotValPlus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027116)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual System.DateTime LastDate {
+            // Unlike the separate date parts, this returns a marshalled DateTime taken straight
+            // from the control.
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastDate;
             }
-            return this.ocx.opSubTotValPlus(codOpr, valSubTotPlus);
         }
-        
-        public virtual short opRepartoValPlus(short codOpr, decimal valReparto) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opRepartoValPlus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027115)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual int LastNumSF {
+            // The two receipt counters are int, while most other counters in this class are short,
+            // so the wider type must be kept when storing them.
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastNumSF", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastNumSF;
             }
-            return this.ocx.opRepartoValPlus(codOpr, valReparto);
         }
-        
-        public virtual short opPrintBarcode(short codOpr, short tipoBarcode, string barCode) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opPrintBarcode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual int LastNumSNF {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastNumSNF", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastNumSNF;
             }
-            return this.ocx.opPrintBarcode(codOpr, tipoBarcode, barCode);
         }
-        
-        public virtual short opReadNumeroScontrino(short codOpr) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadNumeroScontrino", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastRim {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastRim", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastRim;
             }
-            return this.ocx.opReadNumeroScontrino(codOpr);
         }
-        
-        public virtual short opReadTotaleFinanziarioMaggiorazioniVal(MelreRa.enumEPS_PERIODO periodo) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadTotaleFinanziarioMaggiorazioniVal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027112)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastRest {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastRest", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastRest;
             }
-            return this.ocx.opReadTotaleFinanziarioMaggiorazioniVal(periodo);
         }
-        
-        public virtual short opReadTotaleFinanziarioFiscaleGiornaliero(MelreRa.enumEPS_PERIODO periodo) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadTotaleFinanziarioFiscaleGiornaliero", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastCC {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastCC", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastCC;
             }
-            return this.ocx.opReadTotaleFinanziarioFiscaleGiornaliero(periodo);
         }
-        
-        public virtual short opReadTotaleFinanziarioChiusureGiornaliere(MelreRa.enumEPS_PERIODO periodo) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReadTotaleFinanziarioChiusureGiornaliere", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027110)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastNumTick {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastNumTick", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastNumTick;
             }
-            return this.ocx.opReadTotaleFinanziarioChiusureGiornaliere(periodo);
         }
-        
-        public virtual short opPromoAgg(short codOpr, short nRigaPromo, string descPromo) {
-            if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opPromoAgg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027109)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastNValuta {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastNValuta", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastNValuta;
             }
-            return this.ocx.opPromoAgg(codOpr, nRigaPromo, descPromo);
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastSubTotFisc {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastSubTotFisc", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastSubTotFisc;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastSubTotNFisc {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastSubTotNFisc", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastSubTotNFisc;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027106)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastNReparto {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastNReparto", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastNReparto;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual string LastDescReparto {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastDescReparto", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastDescReparto;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastPrezzo1 {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastPrezzo1", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastPrezzo1;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastPrezzo2 {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastPrezzo2", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastPrezzo2;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastPrezzo3 {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastPrezzo3", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastPrezzo3;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastItem {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastItem;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027100)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastNTassaRep {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastNTassaRep", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastNTassaRep;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastLimite {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastLimite", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastLimite;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastGruppoStampa {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastGruppoStampa", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastGruppoStampa;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027097)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastSuperGruppoMerceologico {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastSuperGruppoMerceologico", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastSuperGruppoMerceologico;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027096)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual string LastUMFattura {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastUMFattura", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastUMFattura;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027095)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastNTassa {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastNTassa", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastNTassa;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027094)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual float LastAliquota {
+            // The tax rate is a float like the other percentages, so it can differ slightly from
+            // the decimal rate used in money calculations.
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastAliquota", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastAliquota;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027093)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual float LastPercReparto {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastPercReparto", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastPercReparto;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027092)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastNCartaCC {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastNCartaCC", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastNCartaCC;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027091)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual string LastDescCartaCC {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastDescCartaCC", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastDescCartaCC;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027090)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastNTipoTicket {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastNTipoTicket", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastNTipoTicket;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027089)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual string LastDescTicket {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastDescTicket", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastDescTicket;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027088)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual decimal LastValoreTicket {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastValoreTicket", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastValoreTicket;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual string LastDescValuta {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastDescValuta", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastDescValuta;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027086)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual double LastValoreValuta {
+            // This currency value is the only double in the class; converting it to decimal for
+            // amounts can throw OverflowException if the control returns NaN or infinity.
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastValoreValuta", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastValoreValuta;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastNumeroOperatore {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastNumeroOperatore", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastNumeroOperatore;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual string LastDescOpr {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastDescOpr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastDescOpr;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastCodOprSegr {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastCodOprSegr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastCodOprSegr;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual float LastPerOpr {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastPerOpr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastPerOpr;
+            }
+        }
+
+        /// <summary>
+        /// Get Property
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
+        [System.ComponentModel.DesignerSerializationVisibility((System.ComponentModel.DesignerSerializationVisibility.Hidden))]
+        public virtual short LastNumFlag {
+            // The last property in the DispId sequence, which runs downward from 1745027139; a new
+            // member needs the id from the control's type library, not the next number in that
+            // run.
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastNumFlag", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastNumFlag;
+            }
         }
     }
 }
