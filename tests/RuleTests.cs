@@ -4,7 +4,7 @@ using AxMelreRa;
 using Xunit;
 
 namespace MelreRa.Tests {
-    /// <summary>The rules and error paths the jobs rest on.</summary>
+    /// <summary>The rules and error paths those uses rest on.</summary>
     public class RuleTests : PrinterTest {
         private const string NoCode = "\"0000000000000000000000000000000000000000\"";
 

@@ -4,10 +4,10 @@ using MelreRa.StandIn;
 using Xunit;
 
 namespace MelreRa.Tests {
-    /// <summary>One test for each job of JOBS.md, through the wrapper as a form uses it.</summary>
-    public class JobTests : PrinterTest {
+    /// <summary>One test for each use of the wrapper, called as a form calls it.</summary>
+    public class WrapperTests : PrinterTest {
         [Fact]
-        public void Job01_AttachConnectsTheWrapperToItsControl() {
+        public void AttachConnectsTheWrapperToItsControl() {
             AxMivolixFPControl other = CreateAsAForm();
             Assert.Throws<AxHost.InvalidActiveXStateException>(() => other.opApriCassetto(1));
             FiscalPrinterStandIn otherPrinter = new FiscalPrinterStandIn();
@@ -18,7 +18,7 @@ namespace MelreRa.Tests {
         }
 
         [Fact]
-        public void Job02_Connection() {
+        public void Connection() {
             fp.PortClose();
             fp.Settings = "9600,N,8,1";
             fp.COMPort = 4;
@@ -42,7 +42,7 @@ namespace MelreRa.Tests {
         }
 
         [Fact]
-        public void Job03_FiscalReceiptItalianCalls() {
+        public void FiscalReceiptItalianCalls() {
             short rep = 3;
             fp.opApriScontrinoFiscale(1);
             fp.opReparto(1, "PANE", 1.50m, 1);
@@ -67,7 +67,7 @@ namespace MelreRa.Tests {
         }
 
         [Fact]
-        public void Job04_FiscalReceiptEnglishCalls() {
+        public void FiscalReceiptEnglishCalls() {
             fp.BeginFiscalReceipt(1);
             fp.PrintRecItem(1, 2f, "BREAD", 1.50m, 1, enumEPS_ALIGNLIGHT.EPS_ALIGN_SX);
             fp.PrintRecItem(1, 1f, "MILK", 0.99m, 2, enumEPS_ALIGNLIGHT.EPS_ALIGN_DX);
@@ -86,7 +86,7 @@ namespace MelreRa.Tests {
         }
 
         [Fact]
-        public void Job05_NonFiscalReceipt() {
+        public void NonFiscalReceipt() {
             fp.opIniSNoFisc(1);
             fp.opDatiSNoFisc(1, 0, "FIRST");
             fp.opDatiSNoFisc(1, 1, "SECOND");
@@ -101,7 +101,7 @@ namespace MelreRa.Tests {
         }
 
         [Fact]
-        public void Job06_InvoicesAndFiscalDocuments() {
+        public void InvoicesAndFiscalDocuments() {
             fp.opProgParFatt(12, 30, 4, true, "ART. 10");
             fp.opReadParFatt();
             Assert.Equal(new object[] { (short)12, true, "ART. 10" }, new object[] { fp.LastNumFatt, fp.LastStampaIntestazione, fp.LastDescEsenzione });
@@ -117,7 +117,7 @@ namespace MelreRa.Tests {
         }
 
         [Fact]
-        public void Job07_ProgrammingIsReadBack() {
+        public void ProgrammingIsReadBack() {
             fp.opProgReparto(1, "PANE", 1.50m, 1.20m, 1.00m, 0, 1, 99.99m, 1, 2, "KG");
             fp.opProgReparto(2, "LATTE", 0.99m, 0.89m, 0.79m, 1, 2, 50m, 3, 4, "LT");
             fp.opProgOpr(5, "MARIO", 7, 12.5f);
@@ -134,7 +134,7 @@ namespace MelreRa.Tests {
         }
 
         [Fact]
-        public void Job08_ReportsAndClosures() {
+        public void ReportsAndClosures() {
             fp.opXTotFinGior(1);
             fp.opReadTotaleFinanziarioReparto(enumEPS_PERIODO.EPS_PERIODICO, 3);
             fp.PrintFMReportByDate(1, 1, 2, 2026, 28, 2, 2026);
@@ -146,7 +146,7 @@ namespace MelreRa.Tests {
         }
 
         [Fact]
-        public void Job09_ElectronicJournal() {
+        public void ElectronicJournal() {
             fp.opReadDGFEDate2(1, enumTipologiaScontrinoDGFE.DGFE_ONLY_FISCAL, 1, 3, 2026, 31, 3, 2026, true);
             fp.opZDGFENumPro(1, 15, 3, 2026, 10, 20);
             fp.opReadDGFEState(1);
@@ -157,7 +157,7 @@ namespace MelreRa.Tests {
         }
 
         [Fact]
-        public void Job10_Device() {
+        public void Device() {
             fp.opApriCassetto(1);
             fp.opMsgVisoreCortesia(1, "HELLO", 2, 5);
             fp.DisplayText(1, "WORLD", 1, 3);
@@ -170,7 +170,7 @@ namespace MelreRa.Tests {
         }
 
         [Fact]
-        public void Job11_LicensedFeaturesStayLocked() {
+        public void LicensedFeaturesStayLocked() {
             fp.ExtendedLicenseTicketing = "TICKETING-KEY";
             fp.ExtendedLicenseGraphic = "GRAPHIC-KEY";
             Assert.Equal((short)enumEPS_OP_RETVALUE.OP_ERR_EXTENDEDTICKETINGLICENSENOTFOUND, fp.opTActiveTicketMode(1234, 5678));
@@ -180,7 +180,7 @@ namespace MelreRa.Tests {
         }
 
         [Fact]
-        public void Job12_ErrorsReachTheFormAndBack() {
+        public void ErrorsReachTheFormAndBack() {
             fp.PortClose();
             string description = null;
             fp.FPError += (sender, e) => {
