@@ -10,13 +10,13 @@ namespace AxMelreRa {
         public virtual void FPError(ref short errorLevel, ref int errorCode)
         {
             // Wraps the incoming values so handlers can read and overwrite them.
-            __MivolixFPControl_FPErrorEvent ___FPErrorEvent = new __MivolixFPControl_FPErrorEvent(errorLevel, errorCode);
-            parent.RaiseOnFPError(parent, ___FPErrorEvent);
+            __MivolixFPControl_FPErrorEvent fpErrorEvent = new __MivolixFPControl_FPErrorEvent(errorLevel, errorCode);
+            parent.RaiseOnFPError(parent, fpErrorEvent);
             // Copy back after all handlers have run, so whatever level and code the handlers left
             // in the event object reach the control through the ref parameters; without this their
             // changes are lost.
-            errorLevel = ___FPErrorEvent.errorLevel;
-            errorCode = ___FPErrorEvent.errorCode;
+            errorLevel = fpErrorEvent.errorLevel;
+            errorCode = fpErrorEvent.errorCode;
         }
 
     }
