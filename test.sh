@@ -1,14 +1,13 @@
 #!/usr/bin/env bash
 # Builds both assemblies, the stand-ins, the example and the tests, then runs the tests under
-# Mono and Xvfb, one test class at a time: two threads starting Mono's X11 driver at once can
-# fail to open the display. Ends with the line "N passed, N failed"; exits non-zero if the build or a test fails.
+# Mono and Xvfb. Ends with the line "N passed, N failed"; exits non-zero if the build or a test fails.
 set -u
 cd "$(dirname "$0")"
 dotnet build MelreRa.sln -c Release -nologo -v q || { echo "0 passed, 0 failed (build failed)"; exit 1; }
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 log=$(mktemp)
 xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
-    tests/bin/Release/net48/MelreRa.Tests.dll -nologo -parallel none 2>&1 | tee "$log"
+    tests/bin/Release/net48/MelreRa.Tests.dll -nologo 2>&1 | tee "$log"
 status=${PIPESTATUS[0]}
 summary=$(grep -E 'Total: [0-9]+' "$log" | tail -n 1)
 rm -f "$log"

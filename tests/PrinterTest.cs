@@ -3,6 +3,9 @@ using System.ComponentModel;
 using AxMelreRa;
 using MelreRa.StandIn;
 
+// One test class at a time: two threads starting Mono's X11 driver at once can fail to open the display.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MelreRa.Tests {
     /// <summary>
     /// The wrapper as a form creates it, attached to the control's stand-in, with the port open;
